@@ -22,8 +22,8 @@ namespace FirmaDefteri
         public SqlConnection baglan()
         {
             // The connection is returned already open, so a caller that uses baglan directly must
-            // close it. The connect wait is up to 120 seconds.
-            SqlConnection Baglanti = new SqlConnection("Data Source=192.168.1.155;User ID=rehber;Password=YOUR_PASSWORD;Initial Catalog=DB_REHBER;Connect Timeout=120");
+            // close it. The connection string, with its connect wait, comes from App.config.
+            SqlConnection Baglanti = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["DB_REHBER"].ConnectionString);
             Baglanti.Open();
             return Baglanti;
         }
@@ -32,11 +32,12 @@ namespace FirmaDefteri
         /// </summary>
         /// <param name="Sqlcumle">Sql cümlesi girilmeli</param>
         /// <returns>Etkilenen rows sayısını döndürür</returns>
-        public int cmd(string Sqlcumle)
+        public int cmd(string Sqlcumle, params SqlParameter[] parametreler)
         {
             // On SqlException the modal error form blocks until it is closed, and 0 is returned.
             SqlConnection baglanti = baglan();
             SqlCommand com = new SqlCommand(Sqlcumle, baglanti);
+            com.Parameters.AddRange(parametreler);
             int i = 0;
             try
             {
@@ -62,12 +63,13 @@ namespace FirmaDefteri
         /// </summary>
         /// <param name="Sql"> Select Sql Cümlesi</param>
         /// <returns>Datatable Döndürür </returns>
-        public DataTable GetDataTable(string Sql)
+        public DataTable GetDataTable(string Sql, params SqlParameter[] parametreler)
         {
             // On SqlException the error form is shown and an empty or partly filled table is
             // returned, never null. Loops over Rows then just run fewer times.
             SqlConnection Baglanti = baglan();
             SqlDataAdapter da = new SqlDataAdapter(Sql, Baglanti);
+            da.SelectCommand.Parameters.AddRange(parametreler);
             DataTable dt = new DataTable();
             try
             {
@@ -125,10 +127,10 @@ namespace FirmaDefteri
         /// </summary>
         /// <param name="Sql"> Select Sql Cümlesi girilmeli. </param>
         /// <returns>Select edilen veri Datarow olur</returns>
-        public DataRow GetDataRow(string Sql)
+        public DataRow GetDataRow(string Sql, params SqlParameter[] parametreler)
         {
             // Returns null when nothing matched, and only the first row when several did.
-            DataTable dt = GetDataTable(Sql);
+            DataTable dt = GetDataTable(Sql, parametreler);
 
             if (dt.Rows.Count == 0)
                 return null;

@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using System.Drawing;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 
 

@@ -18,6 +18,10 @@ namespace FirmaDefteri
             // calls come first.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Under Mono the member service's WCF client finishes each call through the current
+            // SynchronizationContext; on the WinForms one, a call made from the UI thread would wait
+            // for itself until it times out, so that context is not installed.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             // Skins are registered and form skinning enabled before the skin name is set and the
             // login form opens.
             BonusSkins.Register();

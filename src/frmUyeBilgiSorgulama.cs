@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using FirmaDefteri.Servisler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -119,8 +118,8 @@ namespace FirmaDefteri
         private void txtArama_TextChanged(object sender, EventArgs e)
         {
             // txtSicil is also wired to this handler, so typing a registry number filters the grid
-            // too.
-            view.FindFilterText = txtArama.Text;
+            // too; the text is read from whichever box raised the event.
+            view.FindFilterText = ((SearchControl)sender).Text;
         }
 
         private void btnSonuc_Click(object sender, EventArgs e)

@@ -6,6 +6,713 @@ namespace FirmaDefteri.Servisler {
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", ConfigurationName="Servisler.AktarimWS")]
+    public interface AktarimWS {
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.uyeIslemResponse uyeIslem(FirmaDefteri.Servisler.uyeIslemRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.uyeEkleResponse uyeEkle(FirmaDefteri.Servisler.uyeEkleRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.kisiIslemResponse kisiIslem(FirmaDefteri.Servisler.kisiIslemRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.yetkiliIslemResponse yetkiliIslem(FirmaDefteri.Servisler.yetkiliIslemRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.ortakIslemResponse ortakIslem(FirmaDefteri.Servisler.ortakIslemRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.dereceIslemResponse dereceIslem(FirmaDefteri.Servisler.dereceIslemRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.meslekGrupIslemResponse meslekGrupIslem(FirmaDefteri.Servisler.meslekGrupIslemRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.meslekGrupNaceIslemResponse meslekGrupNaceIslem(FirmaDefteri.Servisler.meslekGrupNaceIslemRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.meslekGrupNaceListesiGetirResponse meslekGrupNaceListesiGetir(FirmaDefteri.Servisler.meslekGrupNaceListesiGetirRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.meslekGruplariGetirResponse meslekGruplariGetir(FirmaDefteri.Servisler.meslekGruplariGetirRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.dereceleriGetirResponse dereceleriGetir(FirmaDefteri.Servisler.dereceleriGetirRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.vergiDaireleriGetirResponse vergiDaireleriGetir(FirmaDefteri.Servisler.vergiDaireleriGetirRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.illeriGetirResponse illeriGetir(FirmaDefteri.Servisler.illeriGetirRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.ilceleriGetirResponse ilceleriGetir(FirmaDefteri.Servisler.ilceleriGetirRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.uyeOlmayanIslemResponse uyeOlmayanIslem(FirmaDefteri.Servisler.uyeOlmayanIslemRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.uyeGetirResponse uyeGetir(FirmaDefteri.Servisler.uyeGetirRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.meslekGrubuIleUyeListesiResponse meslekGrubuIleUyeListesi(FirmaDefteri.Servisler.meslekGrubuIleUyeListesiRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.naceKoduIleUyeListesiResponse naceKoduIleUyeListesi(FirmaDefteri.Servisler.naceKoduIleUyeListesiRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.uyeBorcDurumunuGonderResponse uyeBorcDurumunuGonder(FirmaDefteri.Servisler.uyeBorcDurumunuGonderRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        FirmaDefteri.Servisler.sanalPosTahsilatGonderResponse sanalPosTahsilatGonder(FirmaDefteri.Servisler.sanalPosTahsilatGonderRequest request);
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class meslekGrupSonucVO {
+        private meslekGrupVO[] meslekGruplariField;
+
+        [System.Xml.Serialization.XmlElementAttribute("meslekGruplari", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=0)]
+        public meslekGrupVO[] meslekGruplari {
+            get { return this.meslekGruplariField; }
+            set { this.meslekGruplariField = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class meslekGrupVO {
+        private string kodField;
+        private string tanimField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string kod {
+            get { return this.kodField; }
+            set { this.kodField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string tanim {
+            get { return this.tanimField; }
+            set { this.tanimField = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class meslekGrupNaceSonucVO {
+        private meslekGrupNaceVO[] meslekGrupNaceListesiField;
+
+        [System.Xml.Serialization.XmlElementAttribute("meslekGrupNaceListesi", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=0)]
+        public meslekGrupNaceVO[] meslekGrupNaceListesi {
+            get { return this.meslekGrupNaceListesiField; }
+            set { this.meslekGrupNaceListesiField = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class meslekGrupNaceVO {
+        private string naceKoduField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string naceKodu {
+            get { return this.naceKoduField; }
+            set { this.naceKoduField = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class uyeListeSonucVO {
+        private uyeVO[] uyelerField;
+        private sonucVO sonucField;
+
+        [System.Xml.Serialization.XmlElementAttribute("uyeler", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true, Order=0)]
+        public uyeVO[] uyeler {
+            get { return this.uyelerField; }
+            set { this.uyelerField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public sonucVO sonuc {
+            get { return this.sonucField; }
+            set { this.sonucField = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class uyeBilgiSonucVO {
+        private uyeVO uyeField;
+        private sonucVO sonucField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public uyeVO uye {
+            get { return this.uyeField; }
+            set { this.uyeField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public sonucVO sonuc {
+            get { return this.sonucField; }
+            set { this.sonucField = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class uyeVO {
+        private string uyeSicilNoField;
+        private string unvanField;
+        private string naceKoduField;
+        private string meslekGrupKoduField;
+        private string meslekGrupTanimField;
+        private string adresField;
+        private string telefonField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string uyeSicilNo {
+            get { return this.uyeSicilNoField; }
+            set { this.uyeSicilNoField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string unvan {
+            get { return this.unvanField; }
+            set { this.unvanField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string naceKodu {
+            get { return this.naceKoduField; }
+            set { this.naceKoduField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string meslekGrupKodu {
+            get { return this.meslekGrupKoduField; }
+            set { this.meslekGrupKoduField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string meslekGrupTanim {
+            get { return this.meslekGrupTanimField; }
+            set { this.meslekGrupTanimField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string adres {
+            get { return this.adresField; }
+            set { this.adresField = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string telefon {
+            get { return this.telefonField; }
+            set { this.telefonField = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class sonucVO {
+        private string sonucAciklamaField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string sonucAciklama {
+            get { return this.sonucAciklamaField; }
+            set { this.sonucAciklamaField = value; }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class yetkiliVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class ortakVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class kisiVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class dereceVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class sanalPosVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class sanalPosTahsilatSonucVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class dereceSonucVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class vergiDairesiSonucVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class ilSonucVO {
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.aktarim.tobb.org.tr/")]
+    public partial class ilceSonucVO {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="uyeIslem", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class uyeIslemRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("uyeler", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public uyeVO[] uyeler;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int islemKodu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="uyeIslemResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class uyeIslemResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="uyeEkle", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class uyeEkleRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public uyeVO uye;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("yetkililer", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public yetkiliVO[] yetkililer;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("ortaklar", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public ortakVO[] ortaklar;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="uyeEkleResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class uyeEkleResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="kisiIslem", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class kisiIslemRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("kisiler", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public kisiVO[] kisiler;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int islemKodu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="kisiIslemResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class kisiIslemResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="yetkiliIslem", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class yetkiliIslemRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("yetkililer", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public yetkiliVO[] yetkililer;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int islemKodu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="yetkiliIslemResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class yetkiliIslemResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ortakIslem", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class ortakIslemRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("ortaklar", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public ortakVO[] ortaklar;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int islemKodu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ortakIslemResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class ortakIslemResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="dereceIslem", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class dereceIslemRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("dereceler", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public dereceVO[] dereceler;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int islemKodu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="dereceIslemResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class dereceIslemResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGrupIslem", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGrupIslemRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("meslekGruplari", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public meslekGrupVO[] meslekGruplari;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int islemKodu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGrupIslemResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGrupIslemResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGrupNaceIslem", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGrupNaceIslemRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("meslekGrupNaceler", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public meslekGrupNaceVO[] meslekGrupNaceler;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int islemKodu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGrupNaceIslemResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGrupNaceIslemResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGrupNaceListesiGetir", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGrupNaceListesiGetirRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGrupNaceListesiGetirResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGrupNaceListesiGetirResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public meslekGrupNaceSonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGruplariGetir", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGruplariGetirRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGruplariGetirResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGruplariGetirResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public meslekGrupSonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="dereceleriGetir", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class dereceleriGetirRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="dereceleriGetirResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class dereceleriGetirResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public dereceSonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="vergiDaireleriGetir", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class vergiDaireleriGetirRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="vergiDaireleriGetirResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class vergiDaireleriGetirResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public vergiDairesiSonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="illeriGetir", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class illeriGetirRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="illeriGetirResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class illeriGetirResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ilSonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ilceleriGetir", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class ilceleriGetirRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ilceleriGetirResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class ilceleriGetirResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ilceSonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="uyeOlmayanIslem", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class uyeOlmayanIslemRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("firmalar", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public uyeVO[] firmalar;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int islemKodu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="uyeOlmayanIslemResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class uyeOlmayanIslemResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public sonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="uyeGetir", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class uyeGetirRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string odaSicilNo;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="uyeGetirResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class uyeGetirResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public uyeBilgiSonucVO @return;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGrubuIleUyeListesi", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
+    public partial class meslekGrubuIleUyeListesiRequest {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int odaNo;
+
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.aktarim.tobb.org.tr/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string meslekGrubu;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="meslekGrubuIleUyeListesiResponse", WrapperNamespace="http://ws.aktarim.tobb.org.tr/", IsWrapped=true)]
