@@ -71,8 +71,9 @@ namespace FirmaDefteri
 
         private void view_DoubleClick(object sender, EventArgs e)
         {
+            if (kayitAc == null) return;
             int id = MySnytax.ToInt32(view.GetItemRow("ID"));
-            if (kayitAc == null || id <= 0) return;
+            if (id <= 0) return;
             kayitAc(id).ShowDialog();
             Listele();
         }

@@ -50,18 +50,28 @@ namespace DevExpress.Utils.Menu
     {
         static ContextMenuStrip last;
 
-        /// <summary>Shows the menu as a ContextMenuStrip at pt (client coordinates of control).</summary>
+        /// <summary>
+        /// Shows the menu as a ContextMenuStrip at pt (client coordinates of control). A control
+        /// with a ContextMenuStrip of its own opens that on the same click: the items then join it,
+        /// below its own, until it closes, so that one menu holds both.
+        /// </summary>
         public static void ShowMenu(DXPopupMenu menu, UserLookAndFeel lookAndFeel, object menuManager, Control control, Point pt)
         {
             last?.Dispose();
             var cms = last = new ContextMenuStrip();
+            var own = control.ContextMenuStrip;
+            var items = new List<ToolStripItem>();
             foreach (var it in menu.Items)
             {
-                if (it.BeginGroup && cms.Items.Count > 0) cms.Items.Add(new ToolStripSeparator());
+                if (it.BeginGroup && (items.Count > 0 || own?.Items.Count > 0)) items.Add(new ToolStripSeparator());
                 var item = it;
-                cms.Items.Add(it.Caption, it.Image, (s, e) => item.Click?.Invoke(item, e));
+                items.Add(new ToolStripMenuItem(it.Caption, it.Image, (s, e) => item.Click?.Invoke(item, e)));
             }
-            cms.Show(control, pt);
+            if (own == null) { cms.Items.AddRange(items.ToArray()); cms.Show(control, pt); return; }
+            own.Items.AddRange(items.ToArray());
+            ToolStripDropDownClosedEventHandler closed = null;
+            closed = (s, e) => { own.Closed -= closed; control.BeginInvoke((Action)(() => items.ForEach(own.Items.Remove))); };
+            own.Closed += closed;
         }
     }
 }

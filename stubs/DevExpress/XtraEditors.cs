@@ -107,12 +107,12 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit(null);
     }
 
-    /// <summary>A grid column editor: the column shows links, and a click raises ButtonClick with the link as Caption.</summary>
+    /// <summary>A grid column editor: the column shows links, and a click on a cell that holds one raises ButtonClick with the link as Caption.</summary>
     public class RepositoryItemHyperLinkEdit : RepositoryItem
     {
         public bool AutoHeight { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
-        internal void RaiseClick(object sender, string link) => ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(new EditorButton { Caption = link }));
+        internal void RaiseClick(object sender, string link) { if (!string.IsNullOrWhiteSpace(link)) ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(new EditorButton { Caption = link })); }
     }
 
     public class ClearButton : EditorButton { }
@@ -219,6 +219,12 @@ namespace DevExpress.XtraEditors
             if (Properties.TextEditStyle != TextEditStyles.Standard) e.Handled = true;
             base.OnKeyPress(e);
         }
+
+        /// <summary>
+        /// Mono's ComboBox previews a key itself, then hands it to its inner text box, whose
+        /// preview would reach the form a second time; the form sees each key once.
+        /// </summary>
+        protected override bool ProcessKeyPreview(ref Message m) => false;
     }
 
     /// <summary>
@@ -271,6 +277,9 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e) { e.Handled = true; base.OnKeyPress(e); }
+
+        /// <summary>As in ComboBoxEdit: the form sees each key once.</summary>
+        protected override bool ProcessKeyPreview(ref Message m) => false;
     }
 
     /// <summary>A checked list of CheckedListBoxItem; checks made in code or by the user stay in step.</summary>

@@ -143,9 +143,12 @@ namespace FirmaDefteri.Tests
             throw new MissingMethodException(nesne.GetType().Name, metot);
         }
 
-        public static void Tus(Form f, Keys tus)
+        /// <summary>
+        /// A key pressed in the control, as its window gets it (the form's KeyPreview sees it first).
+        /// </summary>
+        public static void Tus(Control c, Keys tus)
         {
-            Cagir(f, "OnKeyDown", new KeyEventArgs(tus));
+            Cagir(c, "WndProc", Message.Create(c.Handle, 0x0100, (IntPtr)tus, IntPtr.Zero));
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace FirmaDefteri.Tests
         }
 
         [Fact]
-        public void BasindaBiz_AramaBasligaGoreSuzer_LinkAcilir()
+        public void BasindaBiz_AramaBasligaGoreSuzer_LinkAcilir_BosLinkTiklanmaz()
         {
             string anahtar = Guid.NewGuid().ToString("N").Substring(0, 6);
             string isaret = Path.Combine(Path.GetTempPath(), anahtar + ".isaret"), betik = Path.Combine(Path.GetTempPath(), anahtar + ".sh");
@@ -135,6 +135,9 @@ namespace FirmaDefteri.Tests
             Ekran.Cagir(f.GrdListe, "OnCellClick", new DataGridViewCellEventArgs(f.GrdListe.Columns["LINK"].Index, 0));
             for (int i = 0; i < 50 && !File.Exists(isaret); i++) Thread.Sleep(100);
             Assert.True(File.Exists(isaret));
+
+            Ekran.Bul<SearchControl>(f, "searchControl1").Text = "Başka " + anahtar;
+            Ekran.Cagir(f.GrdListe, "OnCellClick", new DataGridViewCellEventArgs(f.GrdListe.Columns["LINK"].Index, 0));
             ana.Close();
         }
 
@@ -153,7 +156,7 @@ namespace FirmaDefteri.Tests
                 odeme = Ekran.Bul<MyComboBox>(f, "drpOdeme").Text;
                 tur.SelectedIndex = 1;
                 Ekran.Bul<TextEdit>(f, "txtAdSoyad").Text = ad;
-                Ekran.Tus(f, Keys.F1);
+                Ekran.Tus(tur, Keys.F1);
                 return true;
             }))
             {
@@ -179,7 +182,7 @@ namespace FirmaDefteri.Tests
         }
 
         [Fact]
-        public void GridMenusu_DisaAktarimlarSatirlariYazar_OnizlemeGosterir()
+        public void GridMenusu_SatirMenusuyleTekMenu_DisaAktarimlarSatirlariYazar_OnizlemeGosterir()
         {
             string haber = Ekran.Yeni("Aktarılan");
             Ekran.Db.cmd("INSERT INTO BASINDA(BASLIK,KAYNAK,TARIH) VALUES(@B,'Kaynak',@T)", new SqlParameter("@B", haber), new SqlParameter("@T", DateTime.Now));
@@ -191,6 +194,12 @@ namespace FirmaDefteri.Tests
             Ekran.Cagir(f.GrdListe, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, hucre.X + 2, hucre.Y + 2, 0));
             Assert.Equal(satir, f.view.FocusedRowHandle);
             Assert.Equal(new[] { "Excele Aktar", "PDF Aktar", "Html Aktar", "Text Aktar", "Baskı Önizleme" }, f.view.menu.Items.Select(o => o.Caption));
+            ContextMenuStrip satirMenusu = f.GrdListe.ContextMenuStrip;
+            Assert.Equal(new[] { "Düzenle", "Sil", "", "Excele Aktar", "PDF Aktar", "Html Aktar", "Text Aktar", "Baskı Önizleme" }, satirMenusu.Items.Cast<ToolStripItem>().Select(o => o.Text));
+            satirMenusu.Show(f.GrdListe, hucre.Location);
+            satirMenusu.Close();
+            Application.DoEvents();
+            Assert.Equal(new[] { "Düzenle", "Sil" }, satirMenusu.Items.Cast<ToolStripItem>().Select(o => o.Text));
 
             string klasor = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(klasor);

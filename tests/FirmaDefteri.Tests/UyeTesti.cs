@@ -18,7 +18,7 @@ namespace FirmaDefteri.Tests
         }
 
         /// <summary>
-        /// The detail dialogs a step opened: each one's fields, or the warning it showed.
+        /// The detail dialogs a step opened: each one's fields, or the warning or error it showed.
         /// </summary>
         private static List<string> Detaylar(Action adim)
         {
@@ -31,7 +31,7 @@ namespace FirmaDefteri.Tests
             }))
             {
                 adim();
-                gorulen.AddRange(diyaloglar.Gorulen.Where(g => g.StartsWith("Uyarı")));
+                gorulen.AddRange(diyaloglar.Gorulen.Where(g => g.StartsWith("Uyarı") || g.StartsWith("Hata")));
             }
             return gorulen;
         }
