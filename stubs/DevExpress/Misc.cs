@@ -58,7 +58,6 @@ namespace DevExpress.Utils.Menu
         public static void ShowMenu(DXPopupMenu menu, UserLookAndFeel lookAndFeel, object menuManager, Control control, Point pt)
         {
             last?.Dispose();
-            var cms = last = new ContextMenuStrip();
             var own = control.ContextMenuStrip;
             var items = new List<ToolStripItem>();
             foreach (var it in menu.Items)
@@ -67,7 +66,7 @@ namespace DevExpress.Utils.Menu
                 var item = it;
                 items.Add(new ToolStripMenuItem(it.Caption, it.Image, (s, e) => item.Click?.Invoke(item, e)));
             }
-            if (own == null) { cms.Items.AddRange(items.ToArray()); cms.Show(control, pt); return; }
+            if (own == null) { last = new ContextMenuStrip(); last.Items.AddRange(items.ToArray()); last.Show(control, pt); return; }
             own.Items.AddRange(items.ToArray());
             ToolStripDropDownClosedEventHandler closed = null;
             closed = (s, e) => { own.Closed -= closed; control.BeginInvoke((Action)(() => items.ForEach(own.Items.Remove))); };
