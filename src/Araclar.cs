@@ -210,6 +210,7 @@ namespace FirmaDefteri
             Graphics Grp = Graphics.FromImage((Image)OutPutBitmap);
             Grp.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             Grp.DrawImage(img, 0, 0, destWidth, destHeight);
+            Grp.Dispose();
 
             // The caller owns the new Bitmap. The source image is left untouched.
             return OutPutBitmap;

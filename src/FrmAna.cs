@@ -135,6 +135,7 @@ namespace FirmaDefteri
             // closed, so the wait form would otherwise stay on screen the whole time.
             Yuklen.CloseWaitForm();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnFirmaListesi_ItemClick(object sender, ItemClickEventArgs e)
@@ -156,6 +157,7 @@ namespace FirmaDefteri
             frmYeniKayit f = new frmYeniKayit();
             Yuklen.CloseWaitForm();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnRehberListesi_ItemClick(object sender, ItemClickEventArgs e)
@@ -177,6 +179,7 @@ namespace FirmaDefteri
             frmSektorListesi f = new frmSektorListesi();
             Yuklen.CloseWaitForm();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnDavetEkle_ItemClick(object sender, ItemClickEventArgs e)
@@ -185,6 +188,7 @@ namespace FirmaDefteri
             frmDavetiyeEkle f = new frmDavetiyeEkle();
             Yuklen.CloseWaitForm();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnDavetListesi_ItemClick(object sender, ItemClickEventArgs e)
@@ -273,6 +277,7 @@ namespace FirmaDefteri
         {
             frmAyarlar islem = new frmAyarlar();
             islem.ShowDialog();
+            islem.Dispose();
         }
 
         private void btnDernekListesi_ItemClick(object sender, ItemClickEventArgs e)

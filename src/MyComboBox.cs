@@ -82,8 +82,7 @@ namespace FirmaDefteri
             Field.Title = Baslik;
             Field.Value = Deger;
             this.Properties.Items.Add(Field);
-            // The Selected argument is not read; the new item is always selected.
-            this.SelectedItem = Field;
+            if (Selected) this.SelectedItem = Field;
 
         }
         public void RefresSql(string sql)
@@ -166,9 +165,9 @@ namespace FirmaDefteri
                 Field.Value = dr[0];
                 this.Properties.Items.Add(Field);
 
-                // Only the first row's value is selected, and it replaces the "Seçiniz" entry; the
-                // ilkKayitSecili flag is not read.
-                if (sirano == 0) SetValue(Field.Value);
+                // With ilkKayitSecili, the first row's value is selected and replaces the "Seçiniz"
+                // entry.
+                if (sirano == 0 && ilkKayitSecili) SetValue(Field.Value);
                 sirano++;
             }
 

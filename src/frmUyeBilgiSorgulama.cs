@@ -20,8 +20,8 @@ namespace FirmaDefteri
 
         private void frmUyeBilgiSorgulama_Load(object sender, EventArgs e)
         {
-            // Any failure while loading either list is swallowed, leaving the combos empty or
-            // partly filled with no message.
+            // A failure while loading either list is shown, and the combos stay empty or partly
+            // filled.
             try
             {
                 Kullanici.ClientCredentials.UserName.UserName = "SERVIS_KULLANICI_ADI";
@@ -45,21 +45,22 @@ namespace FirmaDefteri
                         sonuc1.meslekGrupNaceListesi[i].naceKodu.ToString());
                 }
             }
-            catch (Exception)
+            catch (Exception err)
             {
+                XtraMessageBox.Show(err.Message, "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
         /// <summary>
-        /// The service call runs before the try, so a service failure here is not caught by the
-        /// handler below.
+        /// The service call runs inside the try, so a service failure is shown by the handler below.
         /// </summary>
         private void btnBul_Click(object sender, EventArgs e)
         {
-            uyeListeSonucVO liste = Kullanici.naceKoduIleUyeListesi(1212, drpNace.GetCurselValue());
+            uyeListeSonucVO liste = null;
             DataTable dt = new DataTable();
             try
             {
+                liste = Kullanici.naceKoduIleUyeListesi(1212, drpNace.GetCurselValue());
                 dt.Clear();
                 dt.Columns.Add("SICIL_NO");
                 dt.Columns.Add("UNVAN");
@@ -72,11 +73,11 @@ namespace FirmaDefteri
                 GrdListe.DataSource = dt;
                 lblBilgi.Text = string.Format(" <b>{0}</b> Nace Koladlarında Toplam <b>{1}</b> Adet Firma Bulundu", drpNace.GetCurselValue(), liste.uyeler.Length);
             }
-            catch (Exception)
+            catch (Exception err)
             {
                 // Shows the service's own result text when building the list fails, such as when
-                // uyeler is null for no matches.
-                XtraMessageBox.Show(liste.sonuc.sonucAciklama.ToString(), "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // uyeler is null for no matches, and the error itself when the call failed.
+                XtraMessageBox.Show(liste == null ? err.Message : liste.sonuc.sonucAciklama.ToString(), "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -91,9 +92,10 @@ namespace FirmaDefteri
 
         private void btnGrupAra_Click(object sender, EventArgs e)
         {
-            uyeListeSonucVO liste = Kullanici.meslekGrubuIleUyeListesi(1212, drpMeslekGruplar.GetCurselValue());
+            uyeListeSonucVO liste = null;
             try
             {
+                liste = Kullanici.meslekGrubuIleUyeListesi(1212, drpMeslekGruplar.GetCurselValue());
                 DataTable dt = new DataTable();
                 dt.Clear();
                 dt.Columns.Add("SICIL_NO");
@@ -109,9 +111,9 @@ namespace FirmaDefteri
                 // value.
                 lblBilgi.Text = string.Format(" <b>{0}</b> Meslek Gruplarında Toplam <b>{1}</b> Adet Firma Bulundu", drpMeslekGruplar.GetCurselText(), liste.uyeler.Length);
             }
-            catch (Exception)
+            catch (Exception err)
             {
-                XtraMessageBox.Show(liste.sonuc.sonucAciklama.ToString(), "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(liste == null ? err.Message : liste.sonuc.sonucAciklama.ToString(), "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

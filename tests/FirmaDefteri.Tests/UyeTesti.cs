@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -65,7 +66,7 @@ namespace FirmaDefteri.Tests
         }
 
         [Fact]
-        public void BulunamayanAramaServisinMetniniGosterir()
+        public void BulunamayanAramaServisinMetniniGosterir_BasarisizCagriHatasiniGosterir()
         {
             FrmAna ana = Ekran.Ana();
             frmUyeBilgiSorgulama f = Ekran.Sekme<frmUyeBilgiSorgulama>(ana, "Üye Bilgi Servisi");
@@ -73,6 +74,15 @@ namespace FirmaDefteri.Tests
             {
                 Ekran.Bul<SimpleButton>(f, "btnBul").PerformClick();
                 Assert.Equal(new[] { "Uyarı: Kayıt bulunamadı." }, diyaloglar.Gorulen);
+
+                // The form's client is aborted, so each search's service call fails.
+                Ekran.Cagir(typeof(frmUyeBilgiSorgulama).GetField("Kullanici", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f), "Abort");
+                Ekran.Bul<MyComboBox>(f, "drpNace").SetValue("47.11.01");
+                Ekran.Bul<SimpleButton>(f, "btnBul").PerformClick();
+                Ekran.Bul<MyComboBox>(f, "drpMeslekGruplar").SetValue("03");
+                Ekran.Bul<SimpleButton>(f, "btnGrupAra").PerformClick();
+                Assert.Equal(3, diyaloglar.Gorulen.Count);
+                Assert.All(diyaloglar.Gorulen.Skip(1), g => Assert.StartsWith("Uyarı: ", g));
             }
             ana.Close();
         }
