@@ -66,8 +66,7 @@ namespace FirmaDefteri
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Shared helper for the user lookup on load. btnAyarlar_ItemClick declares a local with
-        /// the same name, which hides this field inside that method.
+        /// Shared helper for the user lookup on load.
         /// </summary>
         Araclar islem = new Araclar();
 
@@ -85,11 +84,9 @@ namespace FirmaDefteri
             // closes only after Show returns.
             Yuklen.ShowWaitForm();
 
-            frmMasaUstu dp;
             frmMasaUstu f = new frmMasaUstu();
             f.MdiParent = this;
-            dp = f;
-            dp.Show();
+            f.Show();
 
             Yuklen.CloseWaitForm();
 
@@ -112,16 +109,14 @@ namespace FirmaDefteri
         {
             Yuklen.ShowWaitForm();
 
-            frmGorusmeNotlari gorusme;
             frmGorusmeNotlari f = new frmGorusmeNotlari();
             // MdiParent must be set before Show. Otherwise the form opens as a separate top-level
             // window instead of a tab under mdiYonetici.
             f.MdiParent = this;
-            gorusme = f;
 
             // The wait form closes before Show, so it covers only the constructor.
             Yuklen.CloseWaitForm();
-            gorusme.Show();
+            f.Show();
         }
 
         /// <summary>
@@ -142,13 +137,11 @@ namespace FirmaDefteri
         {
             Yuklen.ShowWaitForm();
 
-            frmFirmaListesi dp;
             frmFirmaListesi f = new frmFirmaListesi();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         private void btnTelefonYeniKayit_ItemClick(object sender, ItemClickEventArgs e)
@@ -164,13 +157,11 @@ namespace FirmaDefteri
         {
             Yuklen.ShowWaitForm();
 
-            frmListe dp;
             frmListe f = new frmListe();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         private void btnSektorEkle_ItemClick(object sender, ItemClickEventArgs e)
@@ -195,78 +186,66 @@ namespace FirmaDefteri
         {
             Yuklen.ShowWaitForm();
 
-            frmDavetiyeListesi dp;
             frmDavetiyeListesi f = new frmDavetiyeListesi();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         private void btnBasindaBiz_ItemClick(object sender, ItemClickEventArgs e)
         {
             Yuklen.ShowWaitForm();
 
-            frmBasindaBiz dp;
             frmBasindaBiz f = new frmBasindaBiz();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         private void btnRandevular_ItemClick(object sender, ItemClickEventArgs e)
         {
             Yuklen.ShowWaitForm();
 
-            frmTalepRandevu dp;
             frmTalepRandevu f = new frmTalepRandevu();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         private void btnTalepEdilenRandevu_ItemClick(object sender, ItemClickEventArgs e)
         {
             Yuklen.ShowWaitForm();
 
-            frmTalepEdilenRandevu dp;
             frmTalepEdilenRandevu f = new frmTalepEdilenRandevu();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         private void btnAjanda_ItemClick(object sender, ItemClickEventArgs e)
         {
             Yuklen.ShowWaitForm();
 
-            frmAjanda dp;
             frmAjanda f = new frmAjanda();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         private void btnToplanti_ItemClick(object sender, ItemClickEventArgs e)
         {
             Yuklen.ShowWaitForm();
 
-            frmToplanti dp;
             frmToplanti f = new frmToplanti();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         /// <summary>
@@ -275,35 +254,31 @@ namespace FirmaDefteri
         /// </summary>
         private void btnAyarlar_ItemClick(object sender, ItemClickEventArgs e)
         {
-            frmAyarlar islem = new frmAyarlar();
-            islem.ShowDialog();
-            islem.Dispose();
+            frmAyarlar f = new frmAyarlar();
+            f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnDernekListesi_ItemClick(object sender, ItemClickEventArgs e)
         {
             Yuklen.ShowWaitForm();
 
-            frmDernekler dp;
             frmDernekler f = new frmDernekler();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         private void btnPersonelListesi_ItemClick(object sender, ItemClickEventArgs e)
         {
             Yuklen.ShowWaitForm();
 
-            frmPersonel dp;
             frmPersonel f = new frmPersonel();
             f.MdiParent = this;
-            dp = f;
 
             Yuklen.CloseWaitForm();
-            dp.Show();
+            f.Show();
         }
 
         /// <summary>
@@ -314,12 +289,10 @@ namespace FirmaDefteri
         {
             Srv.ShowWaitForm();
 
-            frmUyeBilgiSorgulama dp;
             frmUyeBilgiSorgulama f = new frmUyeBilgiSorgulama();
             f.MdiParent = this;
-            dp = f;
 
-            dp.Show();
+            f.Show();
             Srv.CloseWaitForm();
         }
 
@@ -328,10 +301,10 @@ namespace FirmaDefteri
             // This uses the same server wait form, but it closes before Show, so only construction
             // is covered.
             Srv.ShowWaitForm();
-            frmUyeListesi islem = new frmUyeListesi();
-            islem.MdiParent = this;
+            frmUyeListesi f = new frmUyeListesi();
+            f.MdiParent = this;
             Srv.CloseWaitForm();
-            islem.Show();
+            f.Show();
         }
 
         /// <summary>
