@@ -44,9 +44,7 @@ namespace FirmaDefteri
 
         protected override void Dispose(bool disposing)
         {
-            // Same as "disposing && components != null": components are released only on an
-            // explicit dispose, and only if the designer created them.
-            if (!(!disposing ? true : components == null))
+            if (disposing && (components != null))
             {
                 components.Dispose();
             }
