@@ -19,7 +19,7 @@ namespace FirmaDefteri
     {
         private string _toolTipNotNullMessage;
         private bool _toolTipNotNull;
-        private ToolTipLocation _togglocation;
+        private ToolTipLocation _toolTipLocation;
         /// <summary>
         /// Kontrol Olmadgen Zaman Çıkacak Mesajdır.
         /// </summary>
@@ -44,8 +44,8 @@ namespace FirmaDefteri
         /// </summary>
         public ToolTipLocation ToolTiplocation
         {
-            get { return _togglocation; }
-            set { _togglocation = value; }
+            get { return _toolTipLocation; }
+            set { _toolTipLocation = value; }
         }
         /// <summary>
         /// Controller Sağ fare işlemleri için oluşturulan bir menüdür.

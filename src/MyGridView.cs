@@ -44,7 +44,7 @@ namespace FirmaDefteri
         /// </summary>
         void MyGridView_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
-            var ürün = sender as MyGridView;
+            var view = sender as MyGridView;
 
             menu = new DXPopupMenu();
             DXMenuItem excel, pdf, html, text, print;
@@ -55,11 +55,11 @@ namespace FirmaDefteri
             menu.Items.Add(text = new DXMenuItem("Text Aktar", TextAktar, global::FirmaDefteri.Properties.Resources.txt));
             menu.Items.Add(print = new DXMenuItem("Baskı Önizleme", SimdiYazdir, global::FirmaDefteri.Properties.Resources.print));
 
-            hitInfo = ürün.CalcHitInfo(e.Point);
+            hitInfo = view.CalcHitInfo(e.Point);
             if (hitInfo.InRow)
             {
                 // The clicked row becomes the focused row before the menu opens.
-                ürün.FocusedRowHandle = hitInfo.RowHandle;
+                view.FocusedRowHandle = hitInfo.RowHandle;
                 MenuManagerHelper.ShowMenu(menu, this.LookAndFeel, null, this.GridControl, e.Point);
             }
         }
@@ -117,12 +117,12 @@ namespace FirmaDefteri
         /// Returns "" when no row is focused (negative handle). A null cell makes ToString throw;
         /// that error is shown in frmHata and "" is returned.
         /// </summary>
-        public string GetItemRow(string ColunmNanem)
+        public string GetItemRow(string ColumnName)
         {
             if (this.FocusedRowHandle < 0) return "";
             try
             {
-                return this.GetRowCellValue(FocusedRowHandle, ColunmNanem).ToString();
+                return this.GetRowCellValue(FocusedRowHandle, ColumnName).ToString();
             }
             catch (Exception ex)
             {
@@ -137,10 +137,10 @@ namespace FirmaDefteri
         /// Index is a row handle. Unlike the overload above there is no try, so a null cell throws
         /// to the caller.
         /// </summary>
-        public string GetItemRow(int Index, string ColunmNanem)
+        public string GetItemRow(int Index, string ColumnName)
         {
             if (Index < 0) return "";
-            return this.GetRowCellValue(Index, ColunmNanem).ToString();
+            return this.GetRowCellValue(Index, ColumnName).ToString();
         }
 
 
