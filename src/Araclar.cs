@@ -207,7 +207,7 @@ namespace FirmaDefteri
             int destWidth = (int)(sourceWidth * nPercent);
             int destHeight = (int)(sourceHeight * nPercent);
             Bitmap OutPutBitmap = new Bitmap(destWidth, destHeight);
-            Graphics Grp = Graphics.FromImage((Image)OutPutBitmap);
+            Graphics Grp = Graphics.FromImage(OutPutBitmap);
             Grp.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             Grp.DrawImage(img, 0, 0, destWidth, destHeight);
             Grp.Dispose();
